@@ -1,0 +1,24 @@
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+
+using Dalrazo.RFWeb.Std.Utils;
+using PantallaPendiente = Dalrazo.RFWeb.Std.Resources.PantallaPendiente;
+
+namespace Dalrazo.RFWeb.Std.Modulos.AlbaranPendiente
+{
+
+    [Authorize]
+    public class AlbaranPendienteController : Controller
+    {
+        /// <summary>
+        /// Adds the language to ViewBag before the view renders.
+        /// </summary>
+        [TypeFilter(typeof(LanguageInViewBagAttribute))]
+        public IActionResult Index()
+        {
+            return View();
+        }
+
+    }
+
+}

@@ -1,0 +1,27 @@
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+
+using Dalrazo.RFWeb.Std.Utils;
+using Resource = Dalrazo.RFWeb.Std.Resources.Resource;
+
+namespace Dalrazo.RFWeb.Std.Modulos.ConsultaArticulo
+{
+    /// <summary>
+    /// Every action here requires a signed-in user.
+    /// </summary>
+    [Authorize]
+    public class ConsultaArticuloController : Controller
+    {
+        public ActionResult Index()
+        {
+            ViewBag.title = Resource.title_query_article;
+
+            return View("Index");
+        }
+
+        public ActionResult autoPrueba()
+        {
+            return new RazorViewResult("_pagAuto");
+        }
+    }
+}
