@@ -20,12 +20,6 @@ namespace AspNetCore
     #line default
     #line hidden
     ;
-    #line 3 "/Modulos/Shared/AlbaranPendiente/AlbaranPendiente.cshtml"
-    using Dalrazo.RFWeb.Std.Modelos
-
-    #line default
-    #line hidden
-    ;
 
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"19e33c9af853cbb9f8bf695673238a224ed1a4a0", @"/Modulos/Shared/AlbaranPendiente/AlbaranPendiente.cshtml")]
     public class Modulos_Shared_AlbaranPendiente_AlbaranPendiente : Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>

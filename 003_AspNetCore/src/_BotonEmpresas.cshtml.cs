@@ -6,15 +6,9 @@ namespace AspNetCore
 {
     #line hidden
     using System.Threading.Tasks;
-    using Dalrazo.Recursos.Web;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-#line 1 "RF/Modulos/Shared/_BotonEmpresas.cshtml"
-using Dalrazo.Recursos.Web;
-
-#line default
-#line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"e0948d660441df8e512fbf1370b760c100f2c8a6", @"/Modulos/Shared/_BotonEmpresas.cshtml")]
     public class Modulos_Shared__BotonEmpresas : Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {

@@ -6,15 +6,9 @@ namespace AspNetCore
 {
     #line hidden
     using System.Threading.Tasks;
-    using Dalrazo.Recursos.Web;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-#line 2 "RF/Modulos/Shared/_CameraView.cshtml"
-using Dalrazo.Recursos.Web;
-
-#line default
-#line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"f612a2a60e74f62ab09b3ec6d7ddd992fd671723", @"/Modulos/Shared/_CameraView.cshtml")]
     public class Modulos_Shared__CameraView : Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {

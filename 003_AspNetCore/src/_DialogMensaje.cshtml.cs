@@ -6,15 +6,9 @@ namespace AspNetCore
 {
     #line hidden
     using System.Threading.Tasks;
-    using Dalrazo.Recursos.Web;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-#line 2 "RF/Modulos/Shared/_DialogMensaje.cshtml"
-using Dalrazo.Recursos.Web;
-
-#line default
-#line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"c5163e182a24d6ca3206b26a9bc0585c1b37dd23", @"/Modulos/Shared/_DialogMensaje.cshtml")]
     public class Modulos_Shared__DialogMensaje : Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {

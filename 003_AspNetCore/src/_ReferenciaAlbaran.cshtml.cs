@@ -20,12 +20,6 @@ namespace AspNetCore
     #line default
     #line hidden
     ;
-    #line 3 "/Modulos/Recepcion/_ReferenciaAlbaran.cshtml"
-    using Dalrazo.RFWeb.Std.Modelos
-
-    #line default
-    #line hidden
-    ;
     #line 4 "/Modulos/Recepcion/_ReferenciaAlbaran.cshtml"
     using System.Security.Principal
 

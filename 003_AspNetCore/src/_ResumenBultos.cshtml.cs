@@ -20,12 +20,6 @@ namespace AspNetCore
     #line default
     #line hidden
     ;
-    #line 3 "/Modulos/Shared/AlbaranPendiente/_ResumenBultos.cshtml"
-    using Dalrazo.RFWeb.Std.Modelos
-
-    #line default
-    #line hidden
-    ;
 
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"bf72b0df60199829e6fc9cc63d337809834279ae", @"/Modulos/Shared/AlbaranPendiente/_ResumenBultos.cshtml")]
     public class Modulos_Shared_AlbaranPendiente__ResumenBultos : Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>

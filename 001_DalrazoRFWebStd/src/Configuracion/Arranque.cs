@@ -19,7 +19,6 @@ using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
-using Dalrazo.RFWeb.Std.Models;
 using Dalrazo.RFWeb.Std.Utils;
 using System.Linq;
 

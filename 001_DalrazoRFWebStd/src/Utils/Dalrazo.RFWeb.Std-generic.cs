@@ -48,12 +48,14 @@ namespace Dalrazo.RFWeb.Std.Utils
             context.Values["programa"] = v_programa!;
         }
 }
+#if FEATURE_ACTION_SELECTOR
 public partial class FeatureActionSelector : Microsoft.AspNetCore.Mvc.Infrastructure.IActionSelector
 {
   public FeatureActionSelector() 
   {
   }
 }
+#endif
 public class FeatureConvention : Microsoft.AspNetCore.Mvc.ApplicationModels.IControllerModelConvention
 {
   public void Apply(Microsoft.AspNetCore.Mvc.ApplicationModels.ControllerModel controller) 

@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 
 using Dalrazo.RFWeb.Std.Utils;
-using PantallaPendiente = Dalrazo.RFWeb.Std.Resources.PantallaPendiente;
 
 namespace Dalrazo.RFWeb.Std.Modulos.AlbaranPendiente
 {

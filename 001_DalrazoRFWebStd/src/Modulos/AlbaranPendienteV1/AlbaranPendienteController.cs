@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 
-using PantallaPendiente = Dalrazo.RFWeb.Std.Resources.PantallaPendiente;
 
 namespace Dalrazo.RFWeb.Std.Modulos.AlbaranPendienteV1
 {

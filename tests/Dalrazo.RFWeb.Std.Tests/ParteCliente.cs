@@ -1,0 +1,28 @@
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Routing;
+using Dalrazo.RFWeb.Std.Configuracion;
+
+namespace Dalrazo.RFWeb.Std.Tests;
+
+// The test assembly is a customer assembly: this part makes Aplicacion add it to the application.
+[Prioridad(1)]
+public class ParteCliente : ParteAplicacion
+{
+}
+
+// Same controller, action and verb as the standard SignatureController: SelectorAccion must choose this one.
+public class SignatureController : Controller
+{
+    [HttpGet]
+    public ActionResult Signature() => Content("firma del cliente");
+}
+
+[Prioridad(1)]
+public class RegistroRutaCliente : IRegistroRuta
+{
+    public void Registra(IEndpointRouteBuilder p_endpoints)
+    {
+        p_endpoints.MapControllerRoute("Firma", "Firma", new { controller = "Signature", action = "Signature" });
+    }
+}
