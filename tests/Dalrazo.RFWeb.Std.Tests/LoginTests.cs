@@ -1,0 +1,81 @@
+using System.Net;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
+using static Dalrazo.RFWeb.Std.Tests.BackEndFixture;
+
+namespace Dalrazo.RFWeb.Std.Tests;
+
+[Collection("BackEnd")]
+public class LoginTests
+{
+    private readonly BackEndFixture backEnd;
+    private readonly WebApplicationFactory<Program> aplicacion;
+
+    public LoginTests(BackEndFixture p_backEnd)
+    {
+        backEnd = p_backEnd;
+        aplicacion = p_backEnd.Aplicacion();
+    }
+
+    private static void AssertRedirige(HttpResponseMessage p_respuesta, string p_destino)
+    {
+        Assert.Equal(HttpStatusCode.Redirect, p_respuesta.StatusCode);
+        Assert.Equal(p_destino, p_respuesta.Headers.Location!.OriginalString.Replace("http://localhost", ""));
+    }
+
+    [Fact]
+    public async Task EntraYVaAlMenu()
+    {
+        var v_cliente = Cliente(aplicacion);
+        var v_respuesta = await Entra(v_cliente, "almacen", "almacen1");
+
+        AssertRedirige(v_respuesta, "/Menu");
+        Assert.Contains(v_respuesta.Headers.GetValues("Set-Cookie"), p_cookie => p_cookie.StartsWith(".AspNetCore.Cookies="));
+        AssertRedirige(await v_cliente.GetAsync("/"), "/Menu");
+    }
+
+    [Fact]
+    public async Task ContrasenaErroneaNoDaCookie()
+    {
+        var v_cliente = Cliente(aplicacion);
+        var v_respuesta = await Entra(v_cliente, "almacen", "otra");
+
+        Assert.False(v_respuesta.Headers.Contains("Set-Cookie"));
+        AssertRedirige(await v_cliente.GetAsync("/Menu"), "/Login?ReturnUrl=%2FMenu");
+    }
+
+    [Fact]
+    public async Task BackEndCaidoLlevaALogout()
+    {
+        var v_cliente = Cliente(backEnd.Aplicacion($"http://127.0.0.1:{PuertoLibre()}/"));
+
+        AssertRedirige(await Entra(v_cliente, "almacen", "almacen1"), "/Login/Logout");
+        AssertRedirige(await v_cliente.GetAsync("/Login/Logout"), "/Login");
+    }
+
+    [Fact]
+    public async Task EntraPorUrl()
+    {
+        var v_cliente = Cliente(aplicacion);
+
+        AssertRedirige(await v_cliente.GetAsync("/Login/ParamLogin?user=warehouse&pass=warehouse1&db=PRUEBAS"), "/Menu");
+        AssertRedirige(await v_cliente.GetAsync("/"), "/Menu");
+        AssertRedirige(await v_cliente.GetAsync("/Login/ParamLogin?user=warehouse&pass=&db=PRUEBAS"), "/Login/Logout");
+    }
+
+    [Fact]
+    public async Task SalirBorraLaCookie()
+    {
+        var v_cliente = Cliente(aplicacion);
+        await Entra(v_cliente, "almacen", "almacen1");
+
+        AssertRedirige(await v_cliente.GetAsync("/Login/Logout"), "/Login");
+        AssertRedirige(await v_cliente.GetAsync("/Menu"), "/Login?ReturnUrl=%2FMenu");
+    }
+
+    [Fact]
+    public async Task PantallaSinSesionVaALogin()
+    {
+        AssertRedirige(await Cliente(aplicacion).GetAsync("/Etiquetas/EAN13"), "/Login?ReturnUrl=%2FEtiquetas%2FEAN13");
+    }
+}
