@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Modulos_Shared_Confirm), @"mvc.1.0.view", @"/Modulos/Shared/Confirm.cshtml")]
 
 namespace AspNetCore
 {

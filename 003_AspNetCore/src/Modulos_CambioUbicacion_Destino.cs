@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Modulos_CambioUbicacion_Destino), @"mvc.1.0.view", @"/Modulos/CambioUbicacion/Destino.cshtml")]
 
 namespace AspNetCore
 {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Modulos_Movimientos_Shared__BloqueOrigen), @"mvc.1.0.view", @"/Modulos/Movimientos/Shared/_BloqueOrigen.cshtml")]
 
 namespace AspNetCore
 {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Modulos_Movimientos_Shared__Botonera), @"mvc.1.0.view", @"/Modulos/Movimientos/Shared/_Botonera.cshtml")]
 
 namespace AspNetCore
 {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Modulos_Recepcion__ReferenciaAlbaran), @"mvc.1.0.view", @"/Modulos/Recepcion/_ReferenciaAlbaran.cshtml")]
 
 namespace AspNetCore
 {

@@ -21,6 +21,9 @@ public sealed class BackEndFixture : IDisposable
 
     public string apiRoute { get; }
 
+    /// <summary>The application with its apiRoute at the stand-in, shared by the tests.</summary>
+    public WebApplicationFactory<Program> Aplicacion { get; }
+
     public BackEndFixture()
     {
         apiRoute = $"http://127.0.0.1:{PuertoLibre()}/";
@@ -30,6 +33,7 @@ public sealed class BackEndFixture : IDisposable
         var v_inicio = new ProcessStartInfo("dotnet", $"\"{v_dll}\" --urls {apiRoute}");
         v_inicio.Environment["Logging__LogLevel__Default"] = "Warning";
         proceso = Process.Start(v_inicio)!;
+        Aplicacion = NuevaAplicacion();
         using var v_cliente = new HttpClient();
         for (int v_intento = 0; ; v_intento++)
         {
@@ -47,7 +51,7 @@ public sealed class BackEndFixture : IDisposable
         return v_puerto;
     }
 
-    public WebApplicationFactory<Program> Aplicacion(string? p_apiRoute = null, Action<AppSettings>? p_ajustes = null) =>
+    public WebApplicationFactory<Program> NuevaAplicacion(string? p_apiRoute = null, Action<AppSettings>? p_ajustes = null) =>
         new WebApplicationFactory<Program>().WithWebHostBuilder(p_builder =>
         {
             p_builder.ConfigureAppConfiguration(p_config => p_config.AddInMemoryCollection(
@@ -65,8 +69,16 @@ public sealed class BackEndFixture : IDisposable
             ["user"] = p_usuario, ["password"] = p_password, ["db"] = "PRUEBAS"
         }));
 
+    public static async Task<HttpClient> ClienteConSesion(WebApplicationFactory<Program> p_aplicacion, string p_usuario, string p_password)
+    {
+        var v_cliente = Cliente(p_aplicacion);
+        await Entra(v_cliente, p_usuario, p_password);
+        return v_cliente;
+    }
+
     public void Dispose()
     {
+        Aplicacion.Dispose();
         proceso.Kill(true);
         proceso.Dispose();
     }

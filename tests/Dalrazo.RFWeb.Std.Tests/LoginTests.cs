@@ -14,10 +14,10 @@ public class LoginTests
     public LoginTests(BackEndFixture p_backEnd)
     {
         backEnd = p_backEnd;
-        aplicacion = p_backEnd.Aplicacion();
+        aplicacion = p_backEnd.Aplicacion;
     }
 
-    private static void AssertRedirige(HttpResponseMessage p_respuesta, string p_destino)
+    internal static void AssertRedirige(HttpResponseMessage p_respuesta, string p_destino)
     {
         Assert.Equal(HttpStatusCode.Redirect, p_respuesta.StatusCode);
         Assert.Equal(p_destino, p_respuesta.Headers.Location!.OriginalString.Replace("http://localhost", ""));
@@ -47,7 +47,8 @@ public class LoginTests
     [Fact]
     public async Task BackEndCaidoLlevaALogout()
     {
-        var v_cliente = Cliente(backEnd.Aplicacion($"http://127.0.0.1:{PuertoLibre()}/"));
+        using var v_aplicacion = backEnd.NuevaAplicacion($"http://127.0.0.1:{PuertoLibre()}/");
+        var v_cliente = Cliente(v_aplicacion);
 
         AssertRedirige(await Entra(v_cliente, "almacen", "almacen1"), "/Login/Logout");
         AssertRedirige(await v_cliente.GetAsync("/Login/Logout"), "/Login");
@@ -66,8 +67,7 @@ public class LoginTests
     [Fact]
     public async Task SalirBorraLaCookie()
     {
-        var v_cliente = Cliente(aplicacion);
-        await Entra(v_cliente, "almacen", "almacen1");
+        var v_cliente = await ClienteConSesion(aplicacion, "almacen", "almacen1");
 
         AssertRedirige(await v_cliente.GetAsync("/Login/Logout"), "/Login");
         AssertRedirige(await v_cliente.GetAsync("/Menu"), "/Login?ReturnUrl=%2FMenu");
