@@ -1,5 +1,8 @@
 using System.Net;
+using Microsoft.AspNetCore.Authentication.Cookies;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 using Xunit;
 using static Dalrazo.RFWeb.Std.Tests.BackEndFixture;
 
@@ -32,6 +35,17 @@ public class LoginTests
         AssertRedirige(v_respuesta, "/Menu");
         Assert.Contains(v_respuesta.Headers.GetValues("Set-Cookie"), p_cookie => p_cookie.StartsWith(".AspNetCore.Cookies="));
         AssertRedirige(await v_cliente.GetAsync("/"), "/Menu");
+
+        // The cookie's ticket holds no claim with the password.
+        var v_cookie = v_respuesta.Headers.GetValues("Set-Cookie").First().Split(';')[0][".AspNetCore.Cookies=".Length..];
+        var v_ticket = aplicacion.Services.GetRequiredService<IOptionsMonitor<CookieAuthenticationOptions>>()
+                                          .Get(CookieAuthenticationDefaults.AuthenticationScheme).TicketDataFormat.Unprotect(v_cookie);
+        Assert.DoesNotContain(v_ticket!.Principal.Claims, p_claim => p_claim.Value.Contains("almacen1"));
+
+        // A password with form-encoding characters reaches the back-end as typed.
+        var v_especial = Cliente(aplicacion);
+        await Entra(v_especial, "operario", "p&s+w=1%");
+        AssertRedirige(await v_especial.GetAsync("/"), "/Menu");
     }
 
     [Fact]
@@ -62,6 +76,10 @@ public class LoginTests
         AssertRedirige(await v_cliente.GetAsync("/Login/ParamLogin?user=warehouse&pass=warehouse1&db=PRUEBAS"), "/Menu");
         AssertRedirige(await v_cliente.GetAsync("/"), "/Menu");
         AssertRedirige(await v_cliente.GetAsync("/Login/ParamLogin?user=warehouse&pass=&db=PRUEBAS"), "/Login/Logout");
+
+        var v_especial = Cliente(aplicacion);
+        await v_especial.GetAsync("/Login/ParamLogin?user=operario&pass=p%26s%2Bw%3D1%25&db=PRUEBAS");
+        AssertRedirige(await v_especial.GetAsync("/"), "/Menu");
     }
 
     [Fact]

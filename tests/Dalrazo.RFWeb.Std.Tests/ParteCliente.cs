@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Routing;
 using Dalrazo.RFWeb.Std.Configuracion;
+using Dalrazo.RFWeb.Std.Utils;
 
 namespace Dalrazo.RFWeb.Std.Tests;
 
@@ -16,6 +17,16 @@ public class SignatureController : Controller
 {
     [HttpGet]
     public ActionResult Signature() => Content("firma del cliente");
+}
+
+// Hands its own view data to RazorViewResult.
+public class DialogoClienteController : Controller
+{
+    public ActionResult Dialogo()
+    {
+        ViewBag.Language = "en-GB";
+        return new RazorViewResult("_pagAuto", ViewData);
+    }
 }
 
 [Prioridad(1)]

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net;
 using System.Text.Json;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -43,6 +44,8 @@ public class VistasTests
         Assert.Contains("<a href=\"/ConsultaArticulo\">Consulta de artículo</a>", v_pagina);
         Assert.Contains("<a href=\"/CambioUbicacion/Entradas\">Entradas de almacén</a>", v_pagina);
         Assert.Contains("href=\"/Login/Logout\"", v_pagina);
+        // The user's culture stays with the request and does not become the process default.
+        Assert.NotEqual("en-GB", CultureInfo.DefaultThreadCurrentUICulture?.Name);
     }
 
     [Fact]
@@ -50,6 +53,9 @@ public class VistasTests
     {
         var v_cliente = Cliente(backEnd.Aplicacion);
         using var v_pagina = JsonDocument.Parse(await v_cliente.GetStringAsync("/Dialog/Dialog"));
+        // The view data handed to RazorViewResult reaches the view.
+        using var v_conDatos = JsonDocument.Parse(await v_cliente.GetStringAsync("/DialogoCliente/Dialogo"));
+        Assert.Contains("<html lang=\"en-GB\">", v_conDatos.RootElement.GetProperty("Item2").GetString());
         v_cliente.DefaultRequestHeaders.Add("X-Requested-With", "XMLHttpRequest");
         using var v_fragmento = JsonDocument.Parse(await v_cliente.GetStringAsync("/Dialog/Dialog"));
 

@@ -21,6 +21,7 @@ using Microsoft.Extensions.Options;
 using Newtonsoft.Json;
 using Dalrazo.RFWeb.Std.Utils;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Dalrazo.RFWeb.Std.Configuracion
 {   
@@ -127,7 +128,7 @@ namespace Dalrazo.RFWeb.Std.Configuracion
             app.UseStaticFiles       ();
             // Requests to *.axd paths end here in an empty branch, so they never reach the
             // endpoints.
-            app.Map                  ("/{resource}.axd/{*pathInfo}", a => {});
+            app.MapWhen              (p_contexto => Regex.IsMatch(p_contexto.Request.Path.Value ?? "", @"^/[^/]+\.axd(/|$)"), a => {});
             app.UseSession           ();
             app.UseEndpoints         (endpoints =>
                                             {

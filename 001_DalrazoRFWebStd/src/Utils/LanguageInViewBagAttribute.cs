@@ -91,10 +91,6 @@ public class LanguageInViewBagAttribute : ActionFilterAttribute
         CultureInfo culture = new CultureInfo(usuario.CultureInfo);
         CultureInfo.CurrentCulture = culture;
         CultureInfo.CurrentUICulture = culture;
-        // The Default* properties are process-wide, so this also changes the culture of later
-        // threads and of other requests that do not set their own.
-        CultureInfo.DefaultThreadCurrentCulture = culture;
-        CultureInfo.DefaultThreadCurrentUICulture = culture;
     }
 
     private static void SetViewBagLanguage(ActionExecutingContext filterContext)

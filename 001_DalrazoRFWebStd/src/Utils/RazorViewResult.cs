@@ -53,9 +53,9 @@ public class RazorViewResult : ActionResult
         ITempDataProvider tempDataProvider = context.HttpContext.RequestServices.GetService(typeof(ITempDataProvider)) as ITempDataProvider;
         IModelMetadataProvider modelMetadataProvider = context.HttpContext.RequestServices.GetService(typeof(IModelMetadataProvider)) as IModelMetadataProvider;
         tempData = new TempDataDictionary(context.HttpContext, tempDataProvider);
-        // Replaces any ViewDataDictionary passed to a constructor, so the view only sees
-        // ModelState and never the caller's data or model.
-        this.data = new ViewDataDictionary(modelMetadataProvider, context.ModelState);
+        // A ViewDataDictionary passed to a constructor is kept; otherwise the view only sees
+        // ModelState.
+        this.data ??= new ViewDataDictionary(modelMetadataProvider, context.ModelState);
         using (var stringWriter = new StringWriter())
         {
             // The third argument, isMainPage, is false only for requests sent with

@@ -82,9 +82,9 @@ public static class ResourceHelper
 
                 string linea;
 
-                // The container's type follows the part's own kind, so a numeric part creates an
-                // array even when it is indexed into its parent.
-                if (isInteger_i)
+                // The container's type follows the next part's kind: an array when it is indexed
+                // by a number, an object otherwise.
+                if (keyParts[i + 1].Item2)
                 {
                     linea = clave + "=[];";
                 }

@@ -80,10 +80,14 @@ public class SelectorAccion : EndpointSelector
                     int actionCount = 0;
                     Endpoint? endpointFound = null;
                     RouteValueDictionary? routeValuesFound = null;
-                    // Scans every candidate, valid or not, and assumes each has a
+                    // Scans the valid candidates of the best score and assumes each has a
                     // ControllerActionDescriptor; an endpoint without one throws here.
                     for (int j = 0; j < candidates.Count; j++)
                     {
+                        if (!candidates.IsValidCandidate(j) || candidates[j].Score != foundScore)
+                        {
+                            continue;
+                        }
                         ref var stateA = ref candidates[j];
                         ControllerActionDescriptor action = stateA.Endpoint.Metadata.OfType<ControllerActionDescriptor>().SingleOrDefault();
                         var assembly = action.ControllerTypeInfo.Assembly;

@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Net;
 using System.Net.Http.Headers;
 using System.Security.Claims;
 using Dalrazo.RFWeb.Std.Configuracion;
@@ -34,11 +35,10 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
             if ((User.Identity as ClaimsIdentity) is { } claimsIdentity && claimsIdentity.Claims.Any())
             {
                 var vUser = claimsIdentity.FindFirst("user").Value;
-                var vPassword = claimsIdentity.FindFirst("password").Value;
                 var vDB = claimsIdentity.FindFirst("db").Value;
                 var vToken = claimsIdentity.FindFirst("token").Value;
 
-                if (!string.IsNullOrEmpty(vUser) && !string.IsNullOrEmpty(vPassword) &&
+                if (!string.IsNullOrEmpty(vUser) &&
                     !string.IsNullOrEmpty(vDB) && !string.IsNullOrEmpty(vToken))
                 {
                     return RedirectToAction("Index", "Menu", new { p_Submenu = (string)null });
@@ -48,8 +48,15 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
             if (Request.Headers["Accept-Language"].ToString().Split(";").FirstOrDefault()?.Split(",").FirstOrDefault() is
                 {} vLang)
             {
-                CultureInfo.CurrentCulture = new CultureInfo(vLang);
-                CultureInfo.CurrentUICulture = new CultureInfo(vLang);
+                try
+                {
+                    CultureInfo.CurrentCulture = new CultureInfo(vLang);
+                    CultureInfo.CurrentUICulture = new CultureInfo(vLang);
+                }
+                catch (CultureNotFoundException)
+                {
+                    // A wildcard or unknown tag keeps the current culture.
+                }
             }
 
             return View();
@@ -58,7 +65,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
         [HttpPost]
         public async Task<ActionResult> Login(string user, string password, string db)
         {
-            string loginParametersClaim = $"={user}/{password}@{db}";
+            string loginParametersClaim = $"={WebUtility.UrlEncode($"{user}/{password}@{db}")}";
 
             try
             {
@@ -78,7 +85,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
             {
                 if (!string.IsNullOrEmpty(user) && !string.IsNullOrEmpty(pass) && !string.IsNullOrEmpty(db))
                 {
-                    string loginParametersClaim = "=" + user + "/" + pass + "@" + db;
+                    string loginParametersClaim = "=" + WebUtility.UrlEncode(user + "/" + pass + "@" + db);
 
                     await LogeaAsync(loginParametersClaim, user, pass, db);
 
@@ -115,9 +122,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
                     {
                         var claims = new List<Claim>
                         {
-                            new Claim("loginParameters", loginParametersClaim)
-                            ,new Claim("user", userClaim)
-                            ,new Claim("password", passwordClaim)
+                            new Claim("user", userClaim)
                             ,new Claim("db", dbClaim)
                             ,new Claim("token", loginResponse.Objeto)
                         };

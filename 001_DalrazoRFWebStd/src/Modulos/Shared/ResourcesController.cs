@@ -13,17 +13,25 @@ public class ResourcesController : Controller
     {
         CultureInfo cultura;
 
-        if (string.IsNullOrEmpty(lang))
+        try
         {
-            if (Request.Headers["Accept-Language"].ToString().Split(";").FirstOrDefault()?.Split(",").FirstOrDefault() is
-                {} leng)
-                cultura = new CultureInfo(leng);
+            if (string.IsNullOrEmpty(lang))
+            {
+                if (Request.Headers["Accept-Language"].ToString().Split(";").FirstOrDefault()?.Split(",").FirstOrDefault() is
+                    {} leng)
+                    cultura = new CultureInfo(leng);
+                else
+                    cultura = CultureInfo.CurrentUICulture;
+            }
             else
-                cultura = CultureInfo.CurrentUICulture;
+            {
+                cultura = new CultureInfo(lang);
+            }
         }
-        else
+        catch (CultureNotFoundException)
         {
-            cultura = new CultureInfo(lang);
+            // A wildcard or unknown tag falls back to the current culture.
+            cultura = CultureInfo.CurrentUICulture;
         }
 
         CargarEnsambladosRecursos();
