@@ -69,7 +69,7 @@ public class RazorViewResult : ActionResult
             view = stringWriter.GetStringBuilder().ToString();
         }
 
-        var response = new h<bool, string, string?>(true, view, this.objeto);
+        var response = new Tuple<bool, string, string?>(true, view, this.objeto);
         var jsonResult = new JsonResult(response);
 
         jsonResult.ContentType = "application/json";
