@@ -70,7 +70,7 @@ public static class ResourceHelper
             string clave = "r";
             for (int i = 0; i < keyParts.Length - 1; i++)
             {
-                var (key_i, isInteger_i) = keyParts[i];
+                var (key_i, _) = keyParts[i];
                 if (int.TryParse(key_i, out int x))
                 {
                     clave += "[" + key_i + "]";

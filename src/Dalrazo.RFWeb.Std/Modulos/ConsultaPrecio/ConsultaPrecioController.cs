@@ -34,7 +34,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.ConsultaPrecio
             // view gets a null Uid.
             if (opciones.Value.Uids != null && !opciones.Value.Uids.TryGetValue(p_claveUsuario, out uid))
             {
-                return (this.BadRequest());
+                return this.BadRequest();
             }
             ModeloVista mv = new ModeloVista(uid);
 

@@ -69,7 +69,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
 
             try
             {
-                await LogeaAsync(loginParametersClaim, user, password, db);
+                await LogeaAsync(loginParametersClaim, user, db);
 
                 return RedirectToAction("Index", "Menu");
             }
@@ -87,7 +87,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
                 {
                     string loginParametersClaim = "=" + WebUtility.UrlEncode(user + "/" + pass + "@" + db);
 
-                    await LogeaAsync(loginParametersClaim, user, pass, db);
+                    await LogeaAsync(loginParametersClaim, user, db);
 
                     return RedirectToAction("Index", "Menu");
                 }
@@ -102,7 +102,7 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
             }
         }
 
-        private async Task LogeaAsync(string loginParametersClaim, string userClaim, string passwordClaim, string dbClaim)
+        private async Task LogeaAsync(string loginParametersClaim, string userClaim, string dbClaim)
         {
             try
             {
@@ -110,8 +110,6 @@ namespace Dalrazo.RFWeb.Std.Modulos.Login
                 {
                     var uriService = appSettings.Value.apiRoute + "login";
                     httpClient.DefaultRequestHeaders.Add("Accept-Language", "es-ES");
-                    var contextStringRequest = await new StringContent(loginParametersClaim, Encoding.UTF8)
-                        .ReadAsStringAsync();
 
                     HttpResponseMessage result = await httpClient.PostAsync(uriService,
                         new StringContent(loginParametersClaim, Encoding.UTF8, "application/x-www-form-urlencoded"));

@@ -36,12 +36,11 @@ public class ResourcesController : Controller
 
         CargarEnsambladosRecursos();
 
-        var ensamblado = AppDomain.CurrentDomain.GetAssemblies().SelectMany(ass => ass.GetTypes()
+        var tipos = AppDomain.CurrentDomain.GetAssemblies().SelectMany(ass => ass.GetTypes()
             .Where(t => !string.IsNullOrEmpty(t.Namespace) && t.Namespace.EndsWith("Resources")));
-        var ensambladosConResource = ensamblado.Where(t => t.GetRuntimeProperty("ResourceManager") != null);
-        var typesRecursos = ensambladosConResource.OrderBy(t => t.Name == typeof(Resource).Name)
-            .ThenBy(t => t.Namespace.ToUpper().Contains(".STD."))
-            .Select(t => t);
+        var tiposConResource = tipos.Where(t => t.GetRuntimeProperty("ResourceManager") != null);
+        var typesRecursos = tiposConResource.OrderBy(t => t.Name == typeof(Resource).Name)
+            .ThenBy(t => t.Namespace.ToUpper().Contains(".STD."));
 
         List<string> lineasRecurso = new List<string>();
 
